@@ -70,7 +70,7 @@ AND P.IPTAL_TARIHI IS NULL
 		/// <summary>
 		/// Text shown with the announcement that ANONS refers to.
 		/// </summary>
-		[CreaColumn("ANONS_METIN", "ANONS_METIN", true, 500, 9)]
+		[CreaColumn("ANONS_METIN", "string", true, 500, 9)]
 		public string ANONS_METIN { get; set; }
 		/// <summary>
 		/// INSERT/UPDATE/DELETE için verilen validasyon mesajları

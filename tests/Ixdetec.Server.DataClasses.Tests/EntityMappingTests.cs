@@ -1,0 +1,49 @@
+using System.Reflection;
+using CreatechFramework.EntityBase;
+using Ixdetec.Server.DataClasses.Ixdetec;
+using Xunit;
+
+namespace Ixdetec.Server.DataClasses.Tests
+{
+    public class EntityMappingTests
+    {
+        private static CreaColumnAttribute Column<T>(string property)
+        {
+            return typeof(T).GetProperty(property).GetCustomAttribute<CreaColumnAttribute>();
+        }
+
+        [Fact]
+        public void TableEntitiesMapTheirTableAndColumns()
+        {
+            var kullanici = typeof(LS_KULLANICI).GetCustomAttribute<CreaEntityAttribute>();
+            Assert.Equal(("LS_KULLANICI", "ENTITY", "IXDETEC", 0), (kullanici.Name, kullanici.Kind, kullanici.Source, kullanici.Number));
+            var kullaniciAdi = Column<LS_KULLANICI>("KULLANICI_ADI");
+            Assert.Equal(("KULLANICI_ADI", "string", true, 50, 9, false), (kullaniciAdi.ColumnName, kullaniciAdi.DataType, kullaniciAdi.IsNullable, kullaniciAdi.Size, kullaniciAdi.Sira, kullaniciAdi.IsRef));
+            Assert.Null(Column<LS_KULLANICI>("VALIDATION_MESSAGE"));
+
+            var menu = typeof(LS_MENU_3).GetCustomAttribute<CreaEntityAttribute>();
+            Assert.Equal(("LS_MENU_3", "ENTITY", "IXDETEC", 0), (menu.Name, menu.Kind, menu.Source, menu.Number));
+            var menuId = Column<LS_MENU_3>("ID");
+            Assert.Equal(("ID", "int", false, 1), (menuId.ColumnName, menuId.DataType, menuId.IsNullable, menuId.Sira));
+        }
+
+        [Fact]
+        public void ReferenceColumnNamesWhereItIsTakenFrom()
+        {
+            var column = Column<LS_FORM_RAPOR_MASTER_DASBOARDS>("FORM_RAPOR_MASTER_DASHBOARD_ID_REF_ADI");
+
+            Assert.True(column.IsRef);
+            Assert.Equal(("LS_FORM_RAPOR_MASTER", "GORUNEN_ADI", "FORM_RAPOR_MASTER_DASHBOARD_ID", "ID"), (column.TableName, column.RefName, column.RefId, column.PkId));
+        }
+
+        [Fact]
+        public void QueryEntityCarriesItsSqlAndMapsItsResultColumns()
+        {
+            var entity = typeof(CUSTOM_CIHAZ_PARAMETRELERI).GetCustomAttribute<CreaEntityAttribute>();
+
+            Assert.Equal("CUSTOM_ENTITY", entity.Kind);
+            Assert.Contains("@KULLANICI_ID", entity.Source);
+            Assert.Equal("string", Column<CUSTOM_CIHAZ_PARAMETRELERI>("ANONS_METIN").DataType);
+        }
+    }
+}

@@ -25,15 +25,15 @@ y.value
 from
 (
 select
-value, ROW_NUMBER() OVER(ORDER BY value ASC) AS Row
+value, ordinal AS Row
 from string_split(
 (select w.value
 from
 (
-select value, ROW_NUMBER() OVER(ORDER BY value ASC) AS Row 
-from string_split(s.PARAMETRELER, '|')
+select value, ordinal AS Row 
+from string_split(s.PARAMETRELER, '|', 1)
 ) w where w.Row = (case when @MOBIL = 'Evet' then 1 else 2 end)
-), ';')
+), ';', 1)
 ) y where y.Row = 1 and y.value = FR.ID)
 )
 ")]

@@ -44,6 +44,11 @@ namespace Ixdetec.Server.DataClasses.Tests
             Assert.Equal("CUSTOM_ENTITY", entity.Kind);
             Assert.Contains("@KULLANICI_ID", entity.Source);
             Assert.Equal("string", Column<CUSTOM_CIHAZ_PARAMETRELERI>("ANONS_METIN").DataType);
+
+            // A menu's form query takes that menu's ID, so each menu gets its own forms only.
+            Assert.Contains("M1F.MENU_1_ID = @MENU_1_ID", typeof(CUSTOM_MENU_1_FORMLAR).GetCustomAttribute<CreaEntityAttribute>().Source);
+            Assert.Contains("M2F.MENU_1_ID = @MENU_2_ID", typeof(CUSTOM_MENU_2_FORMLAR).GetCustomAttribute<CreaEntityAttribute>().Source);
+            Assert.Contains("M3F.MENU_1_ID = @MENU_3_ID", typeof(CUSTOM_MENU_3_FORMLAR).GetCustomAttribute<CreaEntityAttribute>().Source);
         }
     }
 }

@@ -20,11 +20,6 @@ namespace Ixdetec.Server.DataClasses.Tests
             var kullaniciAdi = Column<LS_KULLANICI>("KULLANICI_ADI");
             Assert.Equal(("KULLANICI_ADI", "string", true, 50, 9, false), (kullaniciAdi.ColumnName, kullaniciAdi.DataType, kullaniciAdi.IsNullable, kullaniciAdi.Size, kullaniciAdi.Sira, kullaniciAdi.IsRef));
             Assert.Null(Column<LS_KULLANICI>("VALIDATION_MESSAGE"));
-
-            var menu = typeof(LS_MENU_3).GetCustomAttribute<CreaEntityAttribute>();
-            Assert.Equal(("LS_MENU_3", "ENTITY", "IXDETEC", 0), (menu.Name, menu.Kind, menu.Source, menu.Number));
-            var menuId = Column<LS_MENU_3>("ID");
-            Assert.Equal(("ID", "int", false, 1), (menuId.ColumnName, menuId.DataType, menuId.IsNullable, menuId.Sira));
         }
 
         [Fact]

@@ -360,7 +360,7 @@ ORDER BY M.SIRA
         public DINAMIK_RAPORLAMA_DASHBOARS[] DASHBOARS { get; set; }
         public DINAMIK_RAPORLAMA_DATA_TABLE_GRAFIK[] DATA { get; set; }
         /// <summary>
-        /// Table shape used for the form detail, with the type name as it stands.
+        /// Table shape used for the form detail.
         /// </summary>
         public COPMLEX_TABLE FORM_DETAY { get; set; }
 
